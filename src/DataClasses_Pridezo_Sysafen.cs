@@ -848,5 +848,314 @@ namespace MideVo
 			}
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_Inventory")]
+	public partial class Erp_Inventory : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _RecId;
+		
+		private EntitySet<Erp_InventoryBarcode> _Erp_InventoryBarcodes;
+		
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnRecIdChanging(long value);
+    partial void OnRecIdChanged();
+    #endregion
+		
+		public Erp_Inventory()
+		{
+			this._Erp_InventoryBarcodes = new EntitySet<Erp_InventoryBarcode>(new Action<Erp_InventoryBarcode>(this.attach_Erp_InventoryBarcodes), new Action<Erp_InventoryBarcode>(this.detach_Erp_InventoryBarcodes));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecId", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long RecId
+		{
+			get
+			{
+				return this._RecId;
+			}
+			set
+			{
+				if ((this._RecId != value))
+				{
+					this.OnRecIdChanging(value);
+					this.SendPropertyChanging();
+					this._RecId = value;
+					this.SendPropertyChanged("RecId");
+					this.OnRecIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Erp_Inventory_Erp_InventoryBarcode", Storage="_Erp_InventoryBarcodes", ThisKey="RecId", OtherKey="InventoryId")]
+		public EntitySet<Erp_InventoryBarcode> Erp_InventoryBarcodes
+		{
+			get
+			{
+				return this._Erp_InventoryBarcodes;
+			}
+			set
+			{
+				this._Erp_InventoryBarcodes.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_Inventory = this;
+		}
+		
+		private void detach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_Inventory = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_InventoryVariant")]
+	public partial class Erp_InventoryVariant : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _RecId;
+		
+		private EntitySet<Erp_InventoryBarcode> _Erp_InventoryBarcodes;
+		
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnRecIdChanging(long value);
+    partial void OnRecIdChanged();
+    #endregion
+		
+		public Erp_InventoryVariant()
+		{
+			this._Erp_InventoryBarcodes = new EntitySet<Erp_InventoryBarcode>(new Action<Erp_InventoryBarcode>(this.attach_Erp_InventoryBarcodes), new Action<Erp_InventoryBarcode>(this.detach_Erp_InventoryBarcodes));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecId", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long RecId
+		{
+			get
+			{
+				return this._RecId;
+			}
+			set
+			{
+				if ((this._RecId != value))
+				{
+					this.OnRecIdChanging(value);
+					this.SendPropertyChanging();
+					this._RecId = value;
+					this.SendPropertyChanged("RecId");
+					this.OnRecIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Erp_InventoryVariant_Erp_InventoryBarcode", Storage="_Erp_InventoryBarcodes", ThisKey="RecId", OtherKey="InventoryVariantId")]
+		public EntitySet<Erp_InventoryBarcode> Erp_InventoryBarcodes
+		{
+			get
+			{
+				return this._Erp_InventoryBarcodes;
+			}
+			set
+			{
+				this._Erp_InventoryBarcodes.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_InventoryVariant = this;
+		}
+		
+		private void detach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_InventoryVariant = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_InventoryAssortment")]
+	public partial class Erp_InventoryAssortment : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _RecId;
+		
+		private EntitySet<Erp_InventoryBarcode> _Erp_InventoryBarcodes;
+		
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnRecIdChanging(long value);
+    partial void OnRecIdChanged();
+    #endregion
+		
+		public Erp_InventoryAssortment()
+		{
+			this._Erp_InventoryBarcodes = new EntitySet<Erp_InventoryBarcode>(new Action<Erp_InventoryBarcode>(this.attach_Erp_InventoryBarcodes), new Action<Erp_InventoryBarcode>(this.detach_Erp_InventoryBarcodes));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecId", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long RecId
+		{
+			get
+			{
+				return this._RecId;
+			}
+			set
+			{
+				if ((this._RecId != value))
+				{
+					this.OnRecIdChanging(value);
+					this.SendPropertyChanging();
+					this._RecId = value;
+					this.SendPropertyChanged("RecId");
+					this.OnRecIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Erp_InventoryAssortment_Erp_InventoryBarcode", Storage="_Erp_InventoryBarcodes", ThisKey="RecId", OtherKey="InventoryAssortmentId")]
+		public EntitySet<Erp_InventoryBarcode> Erp_InventoryBarcodes
+		{
+			get
+			{
+				return this._Erp_InventoryBarcodes;
+			}
+			set
+			{
+				this._Erp_InventoryBarcodes.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_InventoryAssortment = this;
+		}
+		
+		private void detach_Erp_InventoryBarcodes(Erp_InventoryBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.Erp_InventoryAssortment = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_WorkOrder")]
+	public partial class Erp_WorkOrder
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_WorkOrderItem")]
+	public partial class Erp_WorkOrderItem
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_Category")]
+	public partial class Erp_Category
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_VariantItem")]
+	public partial class Erp_VariantItem
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_InventoryPriceList")]
+	public partial class Erp_InventoryPriceList
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_InventoryAttachment")]
+	public partial class Erp_InventoryAttachment
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Erp_InventoryAssortmentItem")]
+	public partial class Erp_InventoryAssortmentItem
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Meta_Forex")]
+	public partial class Meta_Forex
+	{
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Meta_ForexRate")]
+	public partial class Meta_ForexRate
+	{
+	}
 }
 #pragma warning restore 1591
